@@ -5,21 +5,15 @@ using Xunit;
 public class RepTempTradingPnlBSPropertyTests
 {
 	[Fact]
-	public void InsertTimeReordersDayMonthYear()
+	public void InsertAndUpdateTimeReorderDayMonthYear()
 	{
-		var row = new RepTempTradingPnlBSProperty { InsertTime = "05/03/2024" };
+		var row = new RepTempTradingPnlBSProperty { InsertTime = "05/03/2024", UpdateTime = "05/03/2024 10:15:00 AM" };
 		Assert.Equal("2024-03-05", row.InsertTime);
-		row.InsertTime = "05/03/2024 10:15:00 AM";
-		Assert.Equal("2024-03-05 10:15:00 AM", row.InsertTime);
-	}
-
-	[Fact]
-	public void UpdateTimeReordersDayMonthYear()
-	{
-		var row = new RepTempTradingPnlBSProperty { UpdateTime = "05/03/2024" };
-		Assert.Equal("2024-03-05", row.UpdateTime);
-		row.UpdateTime = "05/03/2024 10:15:00 AM";
 		Assert.Equal("2024-03-05 10:15:00 AM", row.UpdateTime);
+		row.InsertTime = "05/03/2024 10:15:00 AM";
+		row.UpdateTime = "05/03/2024";
+		Assert.Equal("2024-03-05 10:15:00 AM", row.InsertTime);
+		Assert.Equal("2024-03-05", row.UpdateTime);
 	}
 
 	[Fact]
