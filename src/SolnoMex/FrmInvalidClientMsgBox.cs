@@ -238,11 +238,10 @@ namespace SolnoMex
 
 		private void FrmInvalidClientMsgBox_KeyDown(object sender, KeyEventArgs e)
 		{
-			int KeyCode = (int)e.KeyCode;
 			// Enter moves focus to the next control as Tab would, rather than clicking a button.
-			if (KeyCode == (int)System.Windows.Forms.Keys.Return)
+			if (e.KeyCode == Keys.Return)
 				System.Windows.Forms.SendKeys.Send(Strings.Chr((int)System.Windows.Forms.Keys.Tab).ToString());
-			if (KeyCode == (int)System.Windows.Forms.Keys.Escape)
+			if (e.KeyCode == Keys.Escape)
 				this.Close();
 
 		}

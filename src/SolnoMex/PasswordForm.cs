@@ -137,14 +137,13 @@ namespace SolnoMex
 
 		private void PasswordForm_KeyDown(object eventSender, KeyEventArgs eventArgs)
 		{
-			int KeyCode = (int)eventArgs.KeyCode;
-			if (KeyCode == (int)System.Windows.Forms.Keys.Return)
+			if (eventArgs.KeyCode == Keys.Return)
 			{
 				// Enter moves focus to the next control as Tab would, rather than pressing OK.
 				System.Windows.Forms.SendKeys.Send(Strings.Chr((int)System.Windows.Forms.Keys.Tab).ToString());
 			}
 
-			if (KeyCode == (int)System.Windows.Forms.Keys.Escape)
+			if (eventArgs.KeyCode == Keys.Escape)
 			{
 				// Escape, like Cancel, closes the form with _match still false.
 				this.Close();
