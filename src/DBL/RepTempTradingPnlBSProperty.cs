@@ -35,13 +35,13 @@ namespace DBL
                 // "2024-03-05"; each part is kept as written, with no padding.
                 if (_insertTime.Length < 11)
                 {
-                    var dateString = (_insertTime.Split('/'));
+                    var dateString = _insertTime.Split('/');
                     return dateString[2] + "-" + dateString[1] + "-" + dateString[0];
                 }
                 else
                 {
-                    var strArr = (_insertTime.Split(' '));
-                    var dateString = (strArr[0].Split('/'));
+                    var strArr = _insertTime.Split(' ');
+                    var dateString = strArr[0].Split('/');
                     // Long form expects date, time and one more token split by single spaces, e.g.
                     // "05/03/2024 10:15:00 AM" gives "2024-03-05 10:15:00 AM"; fewer than three
                     // parts throws.
@@ -59,13 +59,13 @@ namespace DBL
                 if (string.IsNullOrEmpty(_updateTime)) return _updateTime;
                 if (_updateTime.Length < 11)
                 {
-                    var dateString = (_updateTime.Split('/'));
+                    var dateString = _updateTime.Split('/');
                     return dateString[2] + "-" + dateString[1] + "-" + dateString[0];
                 }
                 else
                 {
-                    var strArr = (_updateTime.Split(' '));
-                    var dateString = (strArr[0].Split('/'));
+                    var strArr = _updateTime.Split(' ');
+                    var dateString = strArr[0].Split('/');
                     return dateString[2] + "-" + dateString[1] + "-" + dateString[0] + " " + strArr[1] + " " + strArr[2];
                 }
             }
