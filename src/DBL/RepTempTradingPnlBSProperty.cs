@@ -35,17 +35,17 @@ namespace DBL
                 // "2024-03-05"; each part is kept as written, with no padding.
                 if (_insertTime.Length < 11)
                 {
-                    var dateString = _insertTime.Split('/');
-                    return dateString[2] + "-" + dateString[1] + "-" + dateString[0];
+                    var dateParts = _insertTime.Split('/');
+                    return dateParts[2] + "-" + dateParts[1] + "-" + dateParts[0];
                 }
                 else
                 {
-                    var strArr = _insertTime.Split(' ');
-                    var dateString = strArr[0].Split('/');
+                    var dateTimeParts = _insertTime.Split(' ');
+                    var dateParts = dateTimeParts[0].Split('/');
                     // Long form expects date, time and one more token split by single spaces, e.g.
                     // "05/03/2024 10:15:00 AM" gives "2024-03-05 10:15:00 AM"; fewer than three
                     // parts throws.
-                    return dateString[2] + "-" + dateString[1] + "-" + dateString[0] + " " + strArr[1] + " " + strArr[2];
+                    return dateParts[2] + "-" + dateParts[1] + "-" + dateParts[0] + " " + dateTimeParts[1] + " " + dateTimeParts[2];
                 }
             }
             set { _insertTime = value; }
@@ -59,14 +59,14 @@ namespace DBL
                 if (string.IsNullOrEmpty(_updateTime)) return _updateTime;
                 if (_updateTime.Length < 11)
                 {
-                    var dateString = _updateTime.Split('/');
-                    return dateString[2] + "-" + dateString[1] + "-" + dateString[0];
+                    var dateParts = _updateTime.Split('/');
+                    return dateParts[2] + "-" + dateParts[1] + "-" + dateParts[0];
                 }
                 else
                 {
-                    var strArr = _updateTime.Split(' ');
-                    var dateString = strArr[0].Split('/');
-                    return dateString[2] + "-" + dateString[1] + "-" + dateString[0] + " " + strArr[1] + " " + strArr[2];
+                    var dateTimeParts = _updateTime.Split(' ');
+                    var dateParts = dateTimeParts[0].Split('/');
+                    return dateParts[2] + "-" + dateParts[1] + "-" + dateParts[0] + " " + dateTimeParts[1] + " " + dateTimeParts[2];
                 }
             }
             set { _updateTime = value; }
